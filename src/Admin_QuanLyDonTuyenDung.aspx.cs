@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using ChapCanh.code;
+
+namespace ChapCanh
+{
+    /// <summary>
+    /// Admin page for managing postings, themed through BasePage.
+    /// </summary>
+    public class Admin_QuanLyDonTuyenDung : ChapCanh.code.BasePage
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

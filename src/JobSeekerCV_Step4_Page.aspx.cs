@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using ChapCanh.code;
+
+namespace ChapCanh
+{
+    /// <summary>
+    /// CV creation step 4 (desired job), with back and continue buttons.
+    /// </summary>
+    public class JobSeekerCV_Step4_Page : ChapCanh.code.BasePage
+    {
+        protected ChapCanh.usercontrol.UCWantJob UCWantJob1;
+        protected System.Web.UI.WebControls.Button btnBack;
+        protected System.Web.UI.WebControls.Button btnContinue;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+           
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using ChapCanh.code;
+
+namespace ChapCanh
+{
+    /// <summary>
+    /// Advanced search page, themed through BasePage.
+    /// </summary>
+    public class TimKiemNangCao : ChapCanh.code.BasePage
+    {
+        protected ChapCanh.usercontrol.Path Path1;
+        protected ChapCanh.usercontrol.TimKiemNangCao ucTimKiemNangCao;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace ChapCanh.usercontrol
+{
+    /// <summary>
+    /// Page header control with no code-behind logic.
+    /// </summary>
+    public class Head : System.Web.UI.UserControl
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            
+        }
+    }
+}

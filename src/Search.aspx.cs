@@ -12,7 +12,7 @@ namespace ChapCanh
     public class Search : ChapCanh.code.BasePage
     {
         protected ChapCanh.usercontrol.Path Path1;
-        protected ChapCanh.usercontrol.Search ucTimKiemDonGian;
+        protected ChapCanh.usercontrol.SearchBar ucTimKiemDonGian;
 
         protected void Page_Load(object sender, EventArgs e)
         {

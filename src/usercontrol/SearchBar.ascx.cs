@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 namespace ChapCanh.usercontrol
 {
     /// <summary>
-    /// Search bar with a text box and a button, and no code-behind logic.
+    /// Search bar with a text box and a button that shows the matching postings.
     /// </summary>
     public class SearchBar : System.Web.UI.UserControl
     {
@@ -17,6 +17,11 @@ namespace ChapCanh.usercontrol
         protected void Page_Load(object sender, EventArgs e)
         {
 
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            Response.Redirect("~/TV_KetQuaTimKiem.aspx?tukhoa=" + Server.UrlEncode(TextBox1.Text));
         }
     }
 }

@@ -8,7 +8,7 @@ namespace ChapCanh.usercontrol
 {
     /// <summary>
     /// Employer registration form. The validators carry the input rules; only the password length
-    /// check runs server-side code here.
+    /// check runs server-side code here, and the account is stored once they all pass.
     /// </summary>
     public class UCEmployerSignUp : System.Web.UI.UserControl
     {
@@ -58,10 +58,19 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.CheckBox ckbAgree;
         protected System.Web.UI.WebControls.Button btnSingUp;
         protected System.Web.UI.WebControls.ValidationSummary valsumCheck;
+        protected System.Web.UI.WebControls.SqlDataSource sqlNguoiDung;
 
         protected void Page_Load(object sender, EventArgs e)
         {
 
+        }
+
+        protected void btnSingUp_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid)
+            {
+                sqlNguoiDung.Insert();
+            }
         }
 
         /// <summary>

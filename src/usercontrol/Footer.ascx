@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="ChapCanh.usercontrol.Footer" %>
+<p>© Chắp Cánh</p>

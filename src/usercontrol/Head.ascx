@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="ChapCanh.usercontrol.Head" %>
+<h1>Chắp Cánh - Việc làm</h1>

@@ -64,14 +64,22 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.RequiredFieldValidator rvf_diachiemail;
         protected System.Web.UI.WebControls.Button btn_tieptuc;
         protected System.Web.UI.WebControls.ValidationSummary ValidationSummary1;
+        protected System.Web.UI.WebControls.SqlDataSource sqlTinTuyenDung;
 
-        /// <summary>
-        /// Intentionally empty: the posting is submitted through the markup's button and
-        /// validators.
-        /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// Stores the posting once the validators have passed.
+        /// </summary>
+        protected void btn_tieptuc_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid)
+            {
+                sqlTinTuyenDung.Insert();
+            }
         }
     }
 }

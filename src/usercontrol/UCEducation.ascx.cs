@@ -45,13 +45,22 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.TextBox txtInfo;
         protected System.Web.UI.WebControls.Button btnSave;
         protected System.Web.UI.WebControls.GridView gvWorkProcess;
+        protected System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
 
         /// <summary>
-        /// Intentionally empty: saving and listing are handled by the markup.
+        /// Intentionally empty: listing is handled by the markup.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
 
+        }
+
+        protected void btnSave_Click(object sender, EventArgs e)
+        {
+            if (Page.IsValid)
+            {
+                SqlDataSource1.Insert();
+            }
         }
     }
 }

@@ -3,4 +3,3 @@
 <%@ Register TagPrefix="uc" TagName="Search" Src="SearchBar.ascx" %>
 <uc:DangNhap ID="DangNhap1" runat="server" />
 <uc:Search ID="Search" runat="server" />
-<asp:HyperLink ID="lnkDangKi" runat="server" NavigateUrl="~/Employer_Profile_step_1.aspx" Text="Đăng kí" />

@@ -46,6 +46,9 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.TextBox txtYearOttherSkill;
         protected System.Web.UI.WebControls.Button Button1;
         protected System.Web.UI.WebControls.GridView gvOtherSkill;  
+        protected System.Web.UI.WebControls.SqlDataSource sqlKyNangIT;
+        protected System.Web.UI.WebControls.SqlDataSource sqlKyNangMem;
+        protected System.Web.UI.WebControls.SqlDataSource sqlKyNangKhac;
 
         /// <summary>
         /// Intentionally empty: the year boxes are not checked here for being numeric.
@@ -53,6 +56,21 @@ namespace ChapCanh.usercontrol
         protected void Page_Load(object sender, EventArgs e)
         {
            
+        }
+
+        protected void btnSave_IT_Click(object sender, EventArgs e)
+        {
+            sqlKyNangIT.Insert();
+        }
+
+        protected void btnSaveSoftSkill_Click(object sender, EventArgs e)
+        {
+            sqlKyNangMem.Insert();
+        }
+
+        protected void Button1_Click(object sender, EventArgs e)
+        {
+            sqlKyNangKhac.Insert();
         }
     }
 }

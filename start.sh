@@ -4,9 +4,10 @@
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
+SITE=${SITE:-$PWD/src}
 RUN=$PWD/.run/$PORT
 dotnet build src -nologo -v q
-[ -f src/App_Data/ChapCanh.db ] || sqlite3 src/App_Data/ChapCanh.db < src/App_Data/ChapCanh.sql
+[ -f "$SITE/App_Data/ChapCanh.db" ] || sqlite3 "$SITE/App_Data/ChapCanh.db" < "$SITE/App_Data/ChapCanh.sql"
 mkdir -p "$RUN"
 cat > "$RUN/nginx.conf" <<CONF
 pid $RUN/nginx.pid;
@@ -18,7 +19,7 @@ http {
   fastcgi_temp_path $RUN/fastcgi;
   server {
     listen 127.0.0.1:$PORT;
-    root $PWD/src;
+    root $SITE;
     location = / { return 302 /Search.aspx; }
     location / {
       fastcgi_pass 127.0.0.1:$((PORT + 1));
@@ -29,6 +30,6 @@ http {
   }
 }
 CONF
-fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:$((PORT + 1)) &
+fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:$((PORT + 1)) &
 trap "kill $!" EXIT
 nginx -p "$RUN" -c "$RUN/nginx.conf" -g 'daemon off;'

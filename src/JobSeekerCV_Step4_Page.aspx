@@ -5,5 +5,5 @@
 <uc:Buoc ID="UCStepByStepCreateCV1" runat="server" />
 <uc:UCWantJob ID="UCWantJob1" runat="server" />
 <asp:Button ID="btnBack" runat="server" Text="Quay lại" CausesValidation="false" PostBackUrl="~/JobSeekerCV_Step3_Page.aspx" />
-<asp:Button ID="btnContinue" runat="server" Text="Tiếp tục" CausesValidation="false" PostBackUrl="~/JobSeekerCV_Step5_Page.aspx" />
+<asp:Button ID="btnContinue" runat="server" Text="Tiếp tục" PostBackUrl="~/JobSeekerCV_Step5_Page.aspx" />
 </asp:Content>

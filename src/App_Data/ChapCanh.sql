@@ -22,5 +22,4 @@ INSERT INTO TinTuyenDung (TenCongTy, ChucDanh, CapBac, LoaiHinh, MucLuong, NoiLa
 CREATE TABLE KinhNghiem (Ma INTEGER PRIMARY KEY, Email TEXT, CongTy TEXT, ChucDanh TEXT, TuThang TEXT, TuNam TEXT, MoTa TEXT);
 CREATE TABLE HocVan (Ma INTEGER PRIMARY KEY, Email TEXT, TrinhDo TEXT, Truong TEXT, ChuyenNganh TEXT, QuocGia TEXT,
   TuThang TEXT, TuNam TEXT, DenThang TEXT, DenNam TEXT, ThongTin TEXT);
-CREATE TABLE ViecMongMuon (Ma INTEGER PRIMARY KEY, Email TEXT, ChucDanh TEXT, NoiLamViec TEXT);
 CREATE TABLE KyNang (Ma INTEGER PRIMARY KEY, Email TEXT, Loai TEXT, Nhom TEXT, KyNang TEXT, MucDo TEXT, SoNam TEXT);

@@ -4,11 +4,7 @@ using Xunit;
 
 namespace ChapCanh.Tests;
 
-/// <summary>
-/// A browser without script for the site that test.sh starts: it keeps cookies and posts the
-/// page's form back as ASP.NET does. A field, button or event target is named by the end of its
-/// full name, such as "btnSave" or "ucPhanQuyen1$GridView1".
-/// </summary>
+/// <summary>A browser without script for the site that test.sh starts. Controls are named by the end of their full name.</summary>
 class Browser
 {
     public readonly CookieContainer Cookies = new();

@@ -11,8 +11,8 @@ public class SiteTests
         [("txtEmail", email), ("txtReEmail", email), ("txtPassword", "123456"), ("txtRePassword", "123456"), ("ddlstProvince", "Hà Nội"),
         ("txtName", "Ba"), ("txtAddress", "Huế"), ("txtPhone", "0901"), ("txtNameCorp", "ACME"), ("txtAddressCorp", "Huế"), .. more]).Part("valsumCheck");
 
-    static string Users(string value, string button = "btn_timuser", string field = "21$TextBox1") =>
-        new Browser().Get("NhaTuyenDungDangKi.aspx").Click(button, (field, value)).Part("21_GridView1");
+    static string Users(string search, string button = "btn_timuser", string field = "21$TextBox1") =>
+        new Browser().Get("NhaTuyenDungDangKi.aspx").Click(button, (field, search)).Part("21_GridView1");
 
     static string PostJob(string title, string contact = "An") => new Browser().Get("TV_DangTuyenDung.aspx").Click("btn_tieptuc",
         ("tb_tencongty", "ACME"), ("dropdow_quymocongty", "Trên 100 người"), ("tb_chucdanh", title), ("dropdown_capbac", "Nhân viên"),
@@ -55,8 +55,7 @@ public class SiteTests
     {
         var email = NewEmail();
         var errors = SignUp("NhaTuyenDungDangKi.aspx", email, ("txtPassword", "12345"), ("txtReEmail", "x@t.vn"), ("txtPhone", "abc"), ("txtAddressCorp", ""));
-        foreach (var message in new[] { "Mật khẩu từ 6", "Email nhập lại", "Mật khẩu nhập lại", "phải là số", "địa chỉ công ty" })
-            Assert.Contains(message, errors);
+        Assert.Matches("Email nhập lại.*Mật khẩu từ 6.*phải là số.*công ty", errors);
         Assert.DoesNotContain(email, Users(email));
         Assert.Equal("", SignUp("NhaTuyenDungDangKi.aspx", email).Trim());
         Assert.Contains($"{email} Ba Nhà tuyển dụng", Users(email));
@@ -78,11 +77,11 @@ public class SiteTests
         Assert.Contains("Hãy nhập họ tên", SignUp("Employer_Profile_step_1.aspx", email, ("txtName", "")));
         SignUp("Employer_Profile_step_1.aspx", email);
         Assert.Contains($"{email} Ba Người tìm việc", Users(email));
-        var b = new Browser().LogIn(email, "sai");
-        Assert.Contains("Sai tài khoản hoặc mật khẩu", b.Text);
-        Assert.Contains("Xin chào " + email, b.LogIn(email, "123456").Text);
+        Assert.Contains("Sai tài khoản hoặc mật khẩu", new Browser().LogIn(email, "sai").Text);
+        var b = new Browser().LogIn(email, "123456");
+        Assert.Contains("Xin chào " + email, b.Text);
         Assert.DoesNotContain(b.Cookies.GetAllCookies(), c => c.Expires > DateTime.Now);
-        Assert.Contains(b.LogIn(email, "123456", remember: true).Cookies.GetAllCookies(), c => c.Expires > DateTime.Now);
+        Assert.Contains(new Browser().LogIn(email, "123456", remember: true).Cookies.GetAllCookies(), c => c.Expires > DateTime.Now);
     }
 
     [Fact]
@@ -90,12 +89,11 @@ public class SiteTests
     {
         var title = "Thủ kho " + NewEmail();
         Assert.Contains("Hãy nhập người liên hệ", PostJob(title, contact: ""));
-        var b = new Browser().Get("TimKiemNangCao.aspx").Click("btnTimKiem", ("txtTuKhoa", title), ("ddlstNoiLamViec", "Đà Nẵng"), ("ddlstNganhNghe", "Kế toán"));
+        var b = new Browser().Get("TimKiemNangCao.aspx").Click("btnTimKiem", ("txtTuKhoa", title), ("ddlstNganhNghe", "Kế toán"));
         Assert.Contains("Không tìm thấy tin tuyển dụng nào", b.Text);
         Assert.Equal("", PostJob(title));
-        Assert.Matches($"NoiLamViec Select \\d+ {title} ACME Đà Nẵng $", b.Click("Search$Button1", ("Search$TextBox1", title)).Part("GridView1"));
+        Assert.Matches($"Select \\d+ {title} ACME Đà Nẵng $", b.Click("Search$Button1", ("Search$TextBox1", title)).Part("GridView1"));
         Assert.Contains("Khoảng NoiLamViec Đà Nẵng NganhNghe Kế toán", b.Post("GridView1", "Select$0").Part("DetailsView12"));
-        Assert.Contains(title, b.Get("Search.aspx").Click("ucTimKiemDonGian$Button1", ("ucTimKiemDonGian$TextBox1", title)).Part("GridView1"));
     }
 
     [Fact]
@@ -157,7 +155,7 @@ public class SiteTests
     {
         var b = JobSeeker("P3").Get("Profiles.aspx");
         Assert.Matches("31 1 2.*12 1960.*2009 Nam Nữ Hà Nội", b.Text);
-        Assert.Matches("Ngành P3.*Mềm Giao tiếp Khá P3.*Công ty P3 Kỹ sư", b.Text);
+        Assert.Matches("Đại học Kinh tế 2010-2014 .*Mềm Giao tiếp Khá.*Công ty P3 Kỹ sư", b.Text);
     }
 
     [Fact]

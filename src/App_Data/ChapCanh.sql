@@ -19,7 +19,7 @@ CREATE TABLE TinTuyenDung (MaTin INTEGER PRIMARY KEY, TenCongTy TEXT, ChucDanh T
 INSERT INTO TinTuyenDung (TenCongTy, ChucDanh, CapBac, LoaiHinh, MucLuong, NoiLamViec, NganhNghe, MoTa, NguoiLienHe, Email) VALUES
   ('FPT', 'Lập trình viên C#', 'Nhân viên', 'Toàn thời gian', '10-15 triệu', 'Hà Nội', 'Công nghệ thông tin', 'Phát triển web ASP.NET', 'Nguyễn Văn An', 'tuyendung@fpt.vn'),
   ('VNPT', 'Kế toán tổng hợp', 'Trưởng nhóm', 'Toàn thời gian', '8-10 triệu', 'Đà Nẵng', 'Kế toán', 'Lập báo cáo tài chính', 'Trần Thị Bình', 'nhansu@vnpt.vn');
-CREATE TABLE KinhNghiem (Ma INTEGER PRIMARY KEY, Email TEXT, CongTy TEXT, ChucDanh TEXT, TuThang TEXT, TuNam TEXT, MoTa TEXT);
+CREATE TABLE KinhNghiem (Ma INTEGER PRIMARY KEY, Email TEXT, CongTy TEXT, ChucDanh TEXT, TuNam TEXT, MoTa TEXT);
 CREATE TABLE HocVan (Ma INTEGER PRIMARY KEY, Email TEXT, TrinhDo TEXT, Truong TEXT, ChuyenNganh TEXT, QuocGia TEXT,
   TuThang TEXT, TuNam TEXT, DenThang TEXT, DenNam TEXT, ThongTin TEXT);
 CREATE TABLE KyNang (Ma INTEGER PRIMARY KEY, Email TEXT, Loai TEXT, Nhom TEXT, KyNang TEXT, MucDo TEXT, SoNam TEXT);

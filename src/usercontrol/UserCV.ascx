@@ -1,13 +1,8 @@
 <%@ Control Language="C#" Inherits="ChapCanh.usercontrol.UserCV" %>
-<asp:GridView ID="gvHocVan" runat="server" DataSourceID="sqlHocVan" />
-<asp:SqlDataSource ID="sqlHocVan" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>" SelectCommand="SELECT TrinhDo, Truong, ChuyenNganh, TuNam, DenNam FROM HocVan WHERE Email = @Email">
+<asp:GridView ID="gvCV" runat="server" DataSourceID="sqlCV" />
+<asp:SqlDataSource ID="sqlCV" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>"
+ SelectCommand="SELECT TrinhDo AS Muc, Truong AS Ten, TuNam || '-' || DenNam AS ChiTiet FROM HocVan WHERE Email = @Email UNION ALL SELECT Loai, KyNang, MucDo FROM KyNang WHERE Email = @Email">
 <SelectParameters>
-<asp:ControlParameter Name="Email" ControlID="gvHocVan" PropertyName="Page.User.Identity.Name" />
-</SelectParameters>
-</asp:SqlDataSource>
-<asp:GridView ID="gvKyNang" runat="server" DataSourceID="sqlKyNang" />
-<asp:SqlDataSource ID="sqlKyNang" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>" SelectCommand="SELECT Loai, KyNang, MucDo, SoNam FROM KyNang WHERE Email = @Email">
-<SelectParameters>
-<asp:ControlParameter Name="Email" ControlID="gvKyNang" PropertyName="Page.User.Identity.Name" />
+<asp:ControlParameter Name="Email" ControlID="gvCV" PropertyName="Page.User.Identity.Name" />
 </SelectParameters>
 </asp:SqlDataSource>

@@ -6,8 +6,8 @@ using System.Web.UI.WebControls;
 namespace ChapCanh.usercontrol
 {
     /// <summary>
-    /// Shows the logged-in account's CV entries, education and skills, through grids bound to
-    /// declared data sources.
+    /// Shows the logged-in account's CV entries, education and skills, through a grid bound to
+    /// a declared data source.
     /// </summary>
     public class UserCV : System.Web.UI.UserControl
     {

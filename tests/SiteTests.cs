@@ -92,7 +92,7 @@ public class SiteTests
         var b = new Browser().Get("TimKiemNangCao.aspx").Click("btnTimKiem", ("txtTuKhoa", title), ("ddlstNganhNghe", "Kế toán"));
         Assert.Contains("Không tìm thấy tin tuyển dụng nào", b.Text);
         Assert.Equal("", PostJob(title));
-        Assert.Matches($"Select \\d+ {title} ACME Đà Nẵng $", b.Click("Search$Button1", ("Search$TextBox1", title)).Part("GridView1"));
+        Assert.Matches($"Xem \\d+ {title} ACME Đà Nẵng $", b.Click("Search$Button1", ("Search$TextBox1", title)).Part("GridView1"));
         Assert.Contains("Khoảng NoiLamViec Đà Nẵng NganhNghe Kế toán", b.Post("GridView1", "Select$0").Part("DetailsView12"));
     }
 

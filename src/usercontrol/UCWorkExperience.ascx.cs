@@ -6,8 +6,8 @@ using System.Web.UI.WebControls;
 namespace ChapCanh.usercontrol
 {
     /// <summary>
-    /// Work experience section of the CV. Company, position and start month and year are required
-    /// by their validators; saved entries of the logged-in account are listed in the grid.
+    /// Work experience section of the CV. Company and position are required by their validators;
+    /// saved entries of the logged-in account are listed in the grid.
     /// </summary>
     public class UCWorkExperience : System.Web.UI.UserControl
     {

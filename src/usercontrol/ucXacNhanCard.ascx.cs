@@ -69,9 +69,9 @@ namespace ChapCanh.usercontrol
                 // Odd positions get weight 2 and even positions weight 1. After padding, the last
                 // digit is position 16, so every second digit from the right, starting with the
                 // second-to-last, is doubled.
-                int odd = (1 + (i % 2));
+                int weight = 1 + (i % 2);
                 int digit = int.Parse(cardToCheck.Substring(i - 1, 1));
-                int product = (digit * odd);
+                int product = digit * weight;
                 if (product > 9)
                 {
                     // Subtracting 9 from a doubled digit equals summing its two digits. For

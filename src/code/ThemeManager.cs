@@ -1,9 +1,6 @@
 using System.Linq;
 using System.IO;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Web.Security;
 using System.Web;
 
 namespace ChapCanh.code
@@ -22,8 +19,7 @@ namespace ChapCanh.code
             // Resolves through the current request, so this method only works while a request is
             // being handled.
             var dir = new DirectoryInfo(HttpContext.Current.Server.MapPath("~/App_Themes"));
-                    var subDirs = dir.GetDirectories();
-            return subDirs.Select(d => new Theme(d.Name)).ToList();
+            return dir.GetDirectories().Select(d => new Theme(d.Name)).ToList();
         }
     }
 }

@@ -1,12 +1,7 @@
-using System.Xml.Serialization;
 using System;
 using System.Web;
-using System.Web.Security;
 using System.Web.UI;
-using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Security.Cryptography;
 
 namespace ChapCanh.usercontrol
 {

@@ -11,7 +11,7 @@ namespace ChapCanh
     /// </summary>
     public class JobSeekerCV_Step2_Page : ChapCanh.code.BasePage
     {
-        protected ChapCanh.usercontrol.UCWorkExperience ucKinhNghiepLamViec;
+        protected ChapCanh.usercontrol.UCWorkExperience ucKinhNghiemLamViec;
         protected System.Web.UI.WebControls.Button btnBack;
         protected System.Web.UI.WebControls.Button btnContinue;
 

@@ -7,7 +7,7 @@ public class SiteTests
 {
     static string NewEmail() => Guid.NewGuid().ToString("N")[..8] + "@t.vn";
 
-    static string SignUp(string page, string email, params (string, string)[] more) => new Browser().Get(page).Click("btnSingUp",
+    static string SignUp(string page, string email, params (string, string)[] more) => new Browser().Get(page).Click("btnSignUp",
         [("txtEmail", email), ("txtReEmail", email), ("txtPassword", "123456"), ("txtRePassword", "123456"), ("ddlstProvince", "Hà Nội"),
         ("txtName", "Ba"), ("txtAddress", "Huế"), ("txtPhone", "0901"), ("txtNameCorp", "ACME"), ("txtAddressCorp", "Huế"), .. more]).Part("valsumCheck");
 
@@ -15,7 +15,7 @@ public class SiteTests
         new Browser().Get("NhaTuyenDungDangKi.aspx").Click(button, (field, search)).Part("21_GridView1");
 
     static string PostJob(string title, string contact = "An") => new Browser().Get("TV_DangTuyenDung.aspx").Click("btn_tieptuc",
-        ("tb_tencongty", "ACME"), ("dropdow_quymocongty", "Trên 100 người"), ("tb_chucdanh", title), ("dropdown_capbac", "Nhân viên"),
+        ("tb_tencongty", "ACME"), ("dropdown_quymocongty", "Trên 100 người"), ("tb_chucdanh", title), ("dropdown_capbac", "Nhân viên"),
         ("dropdown_loaihinhcv", "Bán thời gian"), ("dropdown_mucluong", "Khoảng"), ("lb_noilamviec", "Đà Nẵng"), ("lb_nganhnghe", "Kế toán"),
         ("tb_tennguoilienhe", contact), ("tb_diachiemail", "an@acme.vn")).Part("ValidationSummary1").Trim();
 
@@ -28,7 +28,7 @@ public class SiteTests
             .Get("JobSeekerCV_Step3_Page.aspx").Click("btnSave", ("ddlstLevel", "Đại học"), ("ddlstSchool", "Đại học Kinh tế"), ("ddlstNational", "Việt Nam"),
                 ("ddlstMonthBegin", "9"), ("ddlstYearBegin", "2010"), ("ddlstMonthEnd", "6"), ("ddlstYearEnd", "2014"), ("txtWork", "Ngành " + tag))
             .Get("JobSeekerCV_Step5_Page.aspx").Click("btnSave_IT", ("txtYear_IT", tag)).Click("btnSaveSoftSkill", ("txtYearSoftSkill", tag))
-            .Click("Seeker1$Button1", ("txtYearOttherSkill", tag));
+            .Click("Seeker1$Button1", ("txtYearOtherSkill", tag));
     }
 
     [Fact]

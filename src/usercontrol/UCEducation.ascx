@@ -47,8 +47,8 @@
 </SelectParameters>
 </asp:ObjectDataSource>
 <asp:DropDownList ID="ddlstYearEnd" runat="server" DataSourceID="ObjectDataSource1" AppendDataBoundItems="true"><asp:ListItem /></asp:DropDownList>
-<asp:RequiredFieldValidator ID="rvfMonthEnd" runat="server" ControlToValidate="ddlstMonthEnd" ErrorMessage="Hãy chọn tháng kết thúc" />
-<asp:RequiredFieldValidator ID="rvfYearEnd" runat="server" ControlToValidate="ddlstYearEnd" ErrorMessage="Hãy chọn năm kết thúc" />
+<asp:RequiredFieldValidator ID="rfvMonthEnd" runat="server" ControlToValidate="ddlstMonthEnd" ErrorMessage="Hãy chọn tháng kết thúc" />
+<asp:RequiredFieldValidator ID="rfvYearEnd" runat="server" ControlToValidate="ddlstYearEnd" ErrorMessage="Hãy chọn năm kết thúc" />
 <asp:Label ID="Label10" runat="server" />
 <asp:Label ID="lbInfo" runat="server" Text="Thông tin thêm" />
 <asp:TextBox ID="txtInfo" runat="server" TextMode="MultiLine" />

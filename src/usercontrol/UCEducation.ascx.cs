@@ -38,8 +38,8 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.DropDownList ddlstMonthEnd;
         protected System.Web.UI.WebControls.ObjectDataSource ObjectDataSource1;
         protected System.Web.UI.WebControls.DropDownList ddlstYearEnd;
-        protected System.Web.UI.WebControls.RequiredFieldValidator rvfMonthEnd;
-        protected System.Web.UI.WebControls.RequiredFieldValidator rvfYearEnd;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfvMonthEnd;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfvYearEnd;
         protected System.Web.UI.WebControls.Label Label10;
         protected System.Web.UI.WebControls.Label lbInfo;
         protected System.Web.UI.WebControls.TextBox txtInfo;

@@ -15,7 +15,7 @@
 <asp:Label ID="Label1" runat="server" Text="Điều khoản" />
 <asp:TextBox ID="txtAgree" runat="server" TextMode="MultiLine" ReadOnly="true" Text="Thông tin đăng kí phải trung thực." />
 <asp:CheckBox ID="ckbAgree" runat="server" Text="Tôi đồng ý" />
-<asp:Button ID="btnSingUp" runat="server" Text="Đăng kí" OnClick="btnSingUp_Click" />
+<asp:Button ID="btnSignUp" runat="server" Text="Đăng kí" OnClick="btnSignUp_Click" />
 <asp:ValidationSummary ID="valsumCheck" runat="server" />
 <asp:SqlDataSource ID="sqlNguoiDung" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>"
  InsertCommand="INSERT INTO NguoiDung (Email, MatKhau, HoTen, DiaChi, DienThoai, TinhThanh, MaLoai, TenCongTy, DiaChiCongTy, GioiThieu, ChucVu) VALUES (@Email, @MatKhau, @HoTen, @DiaChi, @DienThoai, @TinhThanh, 2, @TenCongTy, @DiaChiCongTy, @GioiThieu, @ChucVu)">

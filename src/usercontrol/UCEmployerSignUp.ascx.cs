@@ -48,7 +48,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.TextBox txtPosition;
         protected System.Web.UI.WebControls.Label lbAddress;
         protected System.Web.UI.WebControls.TextBox txtAddress;
-        protected System.Web.UI.WebControls.RequiredFieldValidator refAddress;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfvAddress;
         protected System.Web.UI.WebControls.Label lbPhone;
         protected System.Web.UI.WebControls.TextBox txtPhone;
         protected System.Web.UI.WebControls.RequiredFieldValidator rfvPhone;
@@ -56,7 +56,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.Label Label1;
         protected System.Web.UI.WebControls.TextBox txtAgree;
         protected System.Web.UI.WebControls.CheckBox ckbAgree;
-        protected System.Web.UI.WebControls.Button btnSingUp;
+        protected System.Web.UI.WebControls.Button btnSignUp;
         protected System.Web.UI.WebControls.ValidationSummary valsumCheck;
         protected System.Web.UI.WebControls.SqlDataSource sqlNguoiDung;
 
@@ -65,7 +65,7 @@ namespace ChapCanh.usercontrol
 
         }
 
-        protected void btnSingUp_Click(object sender, EventArgs e)
+        protected void btnSignUp_Click(object sender, EventArgs e)
         {
             if (Page.IsValid)
             {

@@ -3,12 +3,12 @@
 <asp:TextBox ID="tb_tencongty" runat="server" />
 <asp:RequiredFieldValidator ID="rfvtencongty" runat="server" ControlToValidate="tb_tencongty" ErrorMessage="Hãy nhập tên công ty" />
 <asp:Label ID="Label4" runat="server" Text="Quy mô" />
-<asp:DropDownList ID="dropdow_quymocongty" runat="server">
+<asp:DropDownList ID="dropdown_quymocongty" runat="server">
 <asp:ListItem Value="">-- Chọn --</asp:ListItem>
 <asp:ListItem>Dưới 100 người</asp:ListItem>
 <asp:ListItem>Trên 100 người</asp:ListItem>
 </asp:DropDownList>
-<asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="dropdow_quymocongty" ErrorMessage="Hãy chọn quy mô" />
+<asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ControlToValidate="dropdown_quymocongty" ErrorMessage="Hãy chọn quy mô" />
 <asp:Label ID="Label2" runat="server" Text="Website" />
 <asp:TextBox ID="tb_website" runat="server" />
 <asp:Label ID="Label3" runat="server" Text="Địa chỉ" />
@@ -31,7 +31,7 @@
 <asp:ListItem>Toàn thời gian</asp:ListItem>
 <asp:ListItem>Bán thời gian</asp:ListItem>
 </asp:DropDownList>
-<asp:RequiredFieldValidator ID="rvf_loaihinhcongviec" runat="server" ControlToValidate="dropdown_loaihinhcv" ErrorMessage="Hãy chọn loại hình" />
+<asp:RequiredFieldValidator ID="rfv_loaihinhcongviec" runat="server" ControlToValidate="dropdown_loaihinhcv" ErrorMessage="Hãy chọn loại hình" />
 <asp:Label ID="Label9" runat="server" Text="Mức lương" />
 <asp:DropDownList ID="dropdown_mucluong" runat="server">
 <asp:ListItem Value="">-- Chọn --</asp:ListItem>
@@ -65,18 +65,18 @@
 <asp:Label ID="Label18" runat="server" Text="Mô tả công việc" />
 <asp:TextBox ID="tb_motacongviec" runat="server" TextMode="MultiLine" />
 <asp:Label ID="Label19" runat="server" Text="Ngôn ngữ" />
-<asp:DropDownList ID="ddropdoowwn_ngonngu" runat="server">
+<asp:DropDownList ID="dropdown_ngonngu" runat="server">
 <asp:ListItem>Tiếng Việt</asp:ListItem>
 <asp:ListItem>Tiếng Anh</asp:ListItem>
 </asp:DropDownList>
 <asp:Label ID="Label20" runat="server" Text="Người liên hệ" />
 <asp:TextBox ID="tb_tennguoilienhe" runat="server" />
-<asp:RequiredFieldValidator ID="rvf_tennguoilienhe" runat="server" ControlToValidate="tb_tennguoilienhe" ErrorMessage="Hãy nhập người liên hệ" />
+<asp:RequiredFieldValidator ID="rfv_tennguoilienhe" runat="server" ControlToValidate="tb_tennguoilienhe" ErrorMessage="Hãy nhập người liên hệ" />
 <asp:Label ID="Label21" runat="server" Text="Điện thoại" />
 <asp:TextBox ID="tb_sdtlienhe" runat="server" />
 <asp:Label ID="Label22" runat="server" Text="Email" />
 <asp:TextBox ID="tb_diachiemail" runat="server" />
-<asp:RequiredFieldValidator ID="rvf_diachiemail" runat="server" ControlToValidate="tb_diachiemail" ErrorMessage="Hãy nhập email" />
+<asp:RequiredFieldValidator ID="rfv_diachiemail" runat="server" ControlToValidate="tb_diachiemail" ErrorMessage="Hãy nhập email" />
 <asp:Button ID="btn_tieptuc" runat="server" Text="Đăng tin" OnClick="btn_tieptuc_Click" />
 <asp:ValidationSummary ID="ValidationSummary1" runat="server" />
 <asp:SqlDataSource ID="sqlTinTuyenDung" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>"

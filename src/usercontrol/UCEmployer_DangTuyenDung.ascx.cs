@@ -15,7 +15,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.TextBox tb_tencongty;
         protected System.Web.UI.WebControls.RequiredFieldValidator rfvtencongty;
         protected System.Web.UI.WebControls.Label Label4;
-        protected System.Web.UI.WebControls.DropDownList dropdow_quymocongty;
+        protected System.Web.UI.WebControls.DropDownList dropdown_quymocongty;
         protected System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator2;
         protected System.Web.UI.WebControls.Label Label2;
         protected System.Web.UI.WebControls.TextBox tb_website;
@@ -31,7 +31,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.RequiredFieldValidator rfv_capbac;
         protected System.Web.UI.WebControls.Label Label8;
         protected System.Web.UI.WebControls.DropDownList dropdown_loaihinhcv;
-        protected System.Web.UI.WebControls.RequiredFieldValidator rvf_loaihinhcongviec;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfv_loaihinhcongviec;
         protected System.Web.UI.WebControls.Label Label9;
         protected System.Web.UI.WebControls.DropDownList dropdown_mucluong;
         protected System.Web.UI.WebControls.RequiredFieldValidator RequiredFieldValidator4;
@@ -53,15 +53,15 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.Label Label18;
         protected System.Web.UI.WebControls.TextBox tb_motacongviec;
         protected System.Web.UI.WebControls.Label Label19;
-        protected System.Web.UI.WebControls.DropDownList ddropdoowwn_ngonngu;
+        protected System.Web.UI.WebControls.DropDownList dropdown_ngonngu;
         protected System.Web.UI.WebControls.Label Label20;
         protected System.Web.UI.WebControls.TextBox tb_tennguoilienhe;
-        protected System.Web.UI.WebControls.RequiredFieldValidator rvf_tennguoilienhe;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfv_tennguoilienhe;
         protected System.Web.UI.WebControls.Label Label21;
         protected System.Web.UI.WebControls.TextBox tb_sdtlienhe;
         protected System.Web.UI.WebControls.Label Label22;
         protected System.Web.UI.WebControls.TextBox tb_diachiemail;
-        protected System.Web.UI.WebControls.RequiredFieldValidator rvf_diachiemail;
+        protected System.Web.UI.WebControls.RequiredFieldValidator rfv_diachiemail;
         protected System.Web.UI.WebControls.Button btn_tieptuc;
         protected System.Web.UI.WebControls.ValidationSummary ValidationSummary1;
         protected System.Web.UI.WebControls.SqlDataSource sqlTinTuyenDung;

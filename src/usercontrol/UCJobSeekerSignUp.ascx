@@ -1,6 +1,6 @@
 <%@ Control Language="C#" Inherits="ChapCanh.usercontrol.UCJobSeekerSignUp" %>
 <!-- #include file="DangKiTaiKhoan.inc" -->
-<asp:Button ID="btnSingUp" runat="server" Text="Đăng kí" OnClick="btnSingUp_Click" />
+<asp:Button ID="btnSignUp" runat="server" Text="Đăng kí" OnClick="btnSignUp_Click" />
 <asp:ValidationSummary ID="valsumCheck" runat="server" />
 <asp:SqlDataSource ID="sqlNguoiDung" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>"
  InsertCommand="INSERT INTO NguoiDung (Email, MatKhau, HoTen, DiaChi, DienThoai, TinhThanh, MaLoai) VALUES (@Email, @MatKhau, @HoTen, @DiaChi, @DienThoai, @TinhThanh, 3)">

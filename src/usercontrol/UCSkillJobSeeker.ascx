@@ -58,7 +58,7 @@
 <asp:Label ID="lbLevelOtherSkill" runat="server" Text="Mức độ" />
 <asp:DropDownList ID="ddlstLevelOtherSkill" runat="server"><asp:ListItem>Khá</asp:ListItem><asp:ListItem>Giỏi</asp:ListItem></asp:DropDownList>
 <asp:Label ID="lbYearOtherSkill" runat="server" Text="Số năm" />
-<asp:TextBox ID="txtYearOttherSkill" runat="server" />
+<asp:TextBox ID="txtYearOtherSkill" runat="server" />
 <asp:Button ID="Button1" runat="server" Text="Lưu" OnClick="Button1_Click" />
 <asp:GridView ID="gvOtherSkill" runat="server" DataSourceID="sqlKyNangKhac" />
 <asp:SqlDataSource ID="sqlKyNangKhac" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>"
@@ -71,6 +71,6 @@
 <asp:ControlParameter Name="Email" ControlID="Button1" PropertyName="Page.User.Identity.Name" />
 <asp:ControlParameter Name="KyNang" ControlID="ddlstOtherSkill" />
 <asp:ControlParameter Name="MucDo" ControlID="ddlstLevelOtherSkill" />
-<asp:ControlParameter Name="SoNam" ControlID="txtYearOttherSkill" />
+<asp:ControlParameter Name="SoNam" ControlID="txtYearOtherSkill" />
 </InsertParameters>
 </asp:SqlDataSource>

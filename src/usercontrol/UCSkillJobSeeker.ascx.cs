@@ -43,7 +43,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.Label lbLevelOtherSkill;
         protected System.Web.UI.WebControls.DropDownList ddlstLevelOtherSkill;
         protected System.Web.UI.WebControls.Label lbYearOtherSkill;
-        protected System.Web.UI.WebControls.TextBox txtYearOttherSkill;
+        protected System.Web.UI.WebControls.TextBox txtYearOtherSkill;
         protected System.Web.UI.WebControls.Button Button1;
         protected System.Web.UI.WebControls.GridView gvOtherSkill;  
         protected System.Web.UI.WebControls.SqlDataSource sqlKyNangIT;

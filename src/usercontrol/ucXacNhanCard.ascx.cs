@@ -27,7 +27,7 @@ namespace ChapCanh.usercontrol
         {
 
         }
-        protected void TextBox1_TextChanged(object sender, EventArgs e)
+        protected void txt_taikhoan_TextChanged(object sender, EventArgs e)
         {
 
         }

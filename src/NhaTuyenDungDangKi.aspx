@@ -5,9 +5,9 @@
 <%@ Register TagPrefix="uc" TagName="EmployerSignUp" Src="~/usercontrol/UCEmployerSignUp.ascx" %>
 <%@ Register TagPrefix="uc" TagName="XacNhanCard" Src="~/usercontrol/ucXacNhanCard.ascx" %>
 <asp:Content ContentPlaceHolderID="Main" runat="server">
-<uc:Path ID="Path125" runat="server" />
-<uc:QuanLyNguoiDung ID="UC_Admin_QuanLyNguoiDung21" runat="server" />
-<uc:Path ID="Path122" runat="server" />
+<uc:Path ID="Path2" runat="server" />
+<uc:QuanLyNguoiDung ID="UC_Admin_QuanLyNguoiDung1" runat="server" />
+<uc:Path ID="Path3" runat="server" />
 <uc:QuanLyTuyenDung ID="ucQuanLyTuyenDung1" runat="server" />
 <asp:Label ID="Label1" runat="server" Text="Loại nhà tuyển dụng" />
 <asp:DropDownList ID="droplist_loainhatuyendung" runat="server" DataSourceID="sql_loainhatuyendung" DataTextField="TenLoaiNTD" DataValueField="MaLoaiNTD" AutoPostBack="true" />
@@ -18,11 +18,11 @@
 <asp:ControlParameter Name="MaLoaiNTD" ControlID="droplist_loainhatuyendung" Type="Int32" />
 </SelectParameters>
 </asp:SqlDataSource>
-<uc:Path ID="Path99" runat="server" />
+<uc:Path ID="Path4" runat="server" />
 <uc:PhanQuyen ID="ucPhanQuyen1" runat="server" />
 <uc:Path ID="Path1" runat="server" />
 <uc:EmployerSignUp ID="ucDangKi1" runat="server" />
-<uc:Path ID="Path1222" runat="server" />
+<uc:Path ID="Path5" runat="server" />
 <asp:DetailsView ID="DetailsView1" runat="server" DataSourceID="sql_chiphituyendung" DataKeyNames="MaChiPhi" AllowPaging="true">
 <Fields>
 <asp:CommandField ShowEditButton="true" EditText="Sửa" UpdateText="Lưu" CancelText="Hủy" CausesValidation="false" />
@@ -34,6 +34,6 @@
 <asp:LinkButton ID="LinkButton2" runat="server" />
 <asp:LinkButton ID="LinkButton3" runat="server" />
 <asp:LinkButton ID="LinkButton4" runat="server" />
-<uc:Path ID="Path929" runat="server" />
+<uc:Path ID="Path6" runat="server" />
 <uc:XacNhanCard ID="ucXacNhanCard1" runat="server" />
 </asp:Content>

@@ -14,7 +14,7 @@ namespace ChapCanh
         protected ChapCanh.usercontrol.Path Path1;
         protected System.Web.UI.WebControls.DropDownList ddlstDay;
         protected System.Web.UI.WebControls.DropDownList ddlstMonth;
-        protected System.Web.UI.WebControls.ObjectDataSource eee;
+        protected System.Web.UI.WebControls.ObjectDataSource odsThang;
         protected System.Web.UI.WebControls.DropDownList ddlstYear;
         protected System.Web.UI.WebControls.DropDownList ddlstSex;
         protected System.Web.UI.WebControls.DropDownList ddlstProvince;

@@ -14,8 +14,8 @@
 <asp:QueryStringParameter Name="Nganh" QueryStringField="nganh" />
 </SelectParameters>
 </asp:SqlDataSource>
-<asp:DetailsView ID="DetailsView12" runat="server" DataSourceID="SqlDataSource1ssssssss" />
-<asp:SqlDataSource ID="SqlDataSource1ssssssss" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>" SelectCommand="SELECT * FROM TinTuyenDung WHERE MaTin = @MaTin">
+<asp:DetailsView ID="DetailsView1" runat="server" DataSourceID="db_chitiettuyendung" />
+<asp:SqlDataSource ID="db_chitiettuyendung" runat="server" ConnectionString="<%$ ConnectionStrings:ChapCanh %>" ProviderName="<%$ ConnectionStrings:ChapCanh.ProviderName %>" SelectCommand="SELECT * FROM TinTuyenDung WHERE MaTin = @MaTin">
 <SelectParameters>
 <asp:ControlParameter Name="MaTin" ControlID="GridView1" PropertyName="SelectedValue" />
 </SelectParameters>

@@ -13,8 +13,8 @@ namespace ChapCanh
     {
         protected System.Web.UI.WebControls.GridView GridView1;
         protected System.Web.UI.WebControls.SqlDataSource db_ketquatimkiem;
-        protected System.Web.UI.WebControls.DetailsView DetailsView12;
-        protected System.Web.UI.WebControls.SqlDataSource SqlDataSource1ssssssss;
+        protected System.Web.UI.WebControls.DetailsView DetailsView1;
+        protected System.Web.UI.WebControls.SqlDataSource db_chitiettuyendung;
 
         protected void Page_Load(object sender, EventArgs e)
         {

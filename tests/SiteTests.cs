@@ -11,8 +11,8 @@ public class SiteTests
         [("txtEmail", email), ("txtReEmail", email), ("txtPassword", "123456"), ("txtRePassword", "123456"), ("ddlstProvince", "Hà Nội"),
         ("txtName", "Ba"), ("txtAddress", "Huế"), ("txtPhone", "0901"), ("txtNameCorp", "ACME"), ("txtAddressCorp", "Huế"), .. more]).Part("valsumCheck");
 
-    static string Users(string search, string button = "btn_timuser", string field = "21$TextBox1") =>
-        new Browser().Get("NhaTuyenDungDangKi.aspx").Click(button, (field, search)).Part("21_GridView1");
+    static string Users(string search, string button = "btn_timuser", string field = "NguoiDung1$TextBox1") =>
+        new Browser().Get("NhaTuyenDungDangKi.aspx").Click(button, (field, search)).Part("NguoiDung1_GridView1");
 
     static string PostJob(string title, string contact = "An") => new Browser().Get("TV_DangTuyenDung.aspx").Click("btn_tieptuc",
         ("tb_tencongty", "ACME"), ("dropdown_quymocongty", "Trên 100 người"), ("tb_chucdanh", title), ("dropdown_capbac", "Nhân viên"),
@@ -93,13 +93,13 @@ public class SiteTests
         Assert.Contains("Không tìm thấy tin tuyển dụng nào", b.Text);
         Assert.Equal("", PostJob(title));
         Assert.Matches($"Xem \\d+ {title} ACME Đà Nẵng $", b.Click("Search$Button1", ("Search$TextBox1", title)).Part("GridView1"));
-        Assert.Contains("Khoảng NoiLamViec Đà Nẵng NganhNghe Kế toán", b.Post("GridView1", "Select$0").Part("DetailsView12"));
+        Assert.Contains("Khoảng NoiLamViec Đà Nẵng NganhNghe Kế toán", b.Post("GridView1", "Select$0").Part("DetailsView1"));
     }
 
     [Fact]
     public void AdminUsers()
     {
-        var byName = Users("HoTen", "btn_xeptheo", "21$DropDownList1");
+        var byName = Users("HoTen", "btn_xeptheo", "NguoiDung1$DropDownList1");
         Assert.True(byName.IndexOf("Lê Thị Hoa") < byName.IndexOf("Quản trị viên"));
         Assert.DoesNotContain("hoa@", Users("2", "btn_loainguoidung", "DropDownList2"));
         Assert.DoesNotContain("fpt", Users("vnpt"));

@@ -27,8 +27,8 @@
 <asp:RequiredFieldValidator ID="rfvNational" runat="server" ControlToValidate="ddlstNational" ErrorMessage="Hãy chọn quốc gia" />
 <asp:Label ID="Label8" runat="server" Text="*" />
 <asp:Label ID="lbDateBegin" runat="server" Text="Từ tháng/năm" />
-<asp:DropDownList ID="ddlstMonthBegin" runat="server" DataSourceID="eee" AppendDataBoundItems="true"><asp:ListItem /></asp:DropDownList>
-<asp:ObjectDataSource ID="eee" runat="server" TypeName="System.Linq.Enumerable, System.Core" SelectMethod="Range">
+<asp:DropDownList ID="ddlstMonthBegin" runat="server" DataSourceID="odsThang" AppendDataBoundItems="true"><asp:ListItem /></asp:DropDownList>
+<asp:ObjectDataSource ID="odsThang" runat="server" TypeName="System.Linq.Enumerable, System.Core" SelectMethod="Range">
 <SelectParameters>
 <asp:Parameter Name="start" Type="Int32" DefaultValue="1" />
 <asp:Parameter Name="count" Type="Int32" DefaultValue="12" />
@@ -39,7 +39,7 @@
 <asp:RequiredFieldValidator ID="rfvYearBegin" runat="server" ControlToValidate="ddlstYearBegin" ErrorMessage="Hãy chọn năm bắt đầu" />
 <asp:Label ID="Label9" runat="server" Text="*" />
 <asp:Label ID="lbDateEnd" runat="server" Text="Đến tháng/năm" />
-<asp:DropDownList ID="ddlstMonthEnd" runat="server" DataSourceID="eee" AppendDataBoundItems="true"><asp:ListItem /></asp:DropDownList>
+<asp:DropDownList ID="ddlstMonthEnd" runat="server" DataSourceID="odsThang" AppendDataBoundItems="true"><asp:ListItem /></asp:DropDownList>
 <asp:ObjectDataSource ID="ObjectDataSource1" runat="server" TypeName="System.Linq.Enumerable, System.Core" SelectMethod="Range">
 <SelectParameters>
 <asp:Parameter Name="start" Type="Int32" DefaultValue="1990" />

@@ -29,7 +29,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.Label Label8;
         protected System.Web.UI.WebControls.Label lbDateBegin;
         protected System.Web.UI.WebControls.DropDownList ddlstMonthBegin;
-        protected System.Web.UI.WebControls.ObjectDataSource eee;
+        protected System.Web.UI.WebControls.ObjectDataSource odsThang;
         protected System.Web.UI.WebControls.DropDownList ddlstYearBegin;
         protected System.Web.UI.WebControls.RequiredFieldValidator rfvMonthBegin;
         protected System.Web.UI.WebControls.RequiredFieldValidator rfvYearBegin;

@@ -20,8 +20,8 @@
 <asp:Parameter Name="count" Type="Int32" DefaultValue="31" />
 </SelectParameters>
 </asp:ObjectDataSource>
-<asp:DropDownList ID="ddlstMonth" runat="server" DataSourceID="eee" />
-<asp:ObjectDataSource ID="eee" runat="server" TypeName="System.Linq.Enumerable, System.Core" SelectMethod="Range">
+<asp:DropDownList ID="ddlstMonth" runat="server" DataSourceID="odsThang" />
+<asp:ObjectDataSource ID="odsThang" runat="server" TypeName="System.Linq.Enumerable, System.Core" SelectMethod="Range">
 <SelectParameters>
 <asp:Parameter Name="start" Type="Int32" DefaultValue="1" />
 <asp:Parameter Name="count" Type="Int32" DefaultValue="12" />

@@ -28,7 +28,7 @@ namespace ChapCanh.usercontrol
         protected System.Web.UI.WebControls.Label lbBirthDay;
         protected System.Web.UI.WebControls.DropDownList ddlstDay;
         protected System.Web.UI.WebControls.DropDownList ddlstMonth;
-        protected System.Web.UI.WebControls.ObjectDataSource eee;
+        protected System.Web.UI.WebControls.ObjectDataSource odsThang;
         protected System.Web.UI.WebControls.DropDownList ddlstYear;
         protected System.Web.UI.WebControls.Label Label5;
         protected System.Web.UI.WebControls.Label lbSex;
